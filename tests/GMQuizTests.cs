@@ -46,7 +46,7 @@ public class GMQuizTests
 			quiz.BotonBueno ();
 			Assert.False (quiz.youwin.activeSelf);
 			Assert.False (quiz.sonidobien.activeSelf);
-			Assert.Equal (0, LoadGameMenu.Save);
+			Assert.Equal (Vida.SaveGame, LoadGameMenu.Save);
 			Assert.Equal (-1, PlayerPrefs.GetInt ("Save", -1));
 			Assert.Equal (escena, Application.loadedLevel);
 		} finally {
