@@ -21,6 +21,15 @@ public static class Escena
 		return script;
 	}
 
+	// The level-select scene as the engine opens it: Nivel1 shown, then Start and a first Update.
+	public static LoadGameMenu AbrirMenu ()
+	{
+		LoadGameMenu menu = Montar<LoadGameMenu> ("Nivel1");
+		menu.SendMessage ("Start");
+		menu.SendMessage ("Update");
+		return menu;
+	}
+
 	public static List<string> Mostrados (MonoBehaviour script)
 	{
 		List<string> nombres = new List<string> ();

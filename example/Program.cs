@@ -21,9 +21,7 @@ public static class Program
 
 	static LoadGameMenu AbrirMenu ()
 	{
-		LoadGameMenu menu = Escena.Montar<LoadGameMenu> ("Nivel1");
-		menu.SendMessage ("Start");
-		menu.SendMessage ("Update");
+		LoadGameMenu menu = Escena.AbrirMenu ();
 		Console.WriteLine ("Level select shows: " + string.Join (", ", Escena.Mostrados (menu)));
 		return menu;
 	}

@@ -15,15 +15,7 @@ public class LoadGameMenuTests
 	static LoadGameMenu AbrirMenu (int save)
 	{
 		PlayerPrefs.SetInt ("Save", save);
-		return AbrirMenu ();
-	}
-
-	static LoadGameMenu AbrirMenu ()
-	{
-		LoadGameMenu menu = Escena.Montar<LoadGameMenu> ("Nivel1");
-		menu.SendMessage ("Start");
-		menu.SendMessage ("Update");
-		return menu;
+		return Escena.AbrirMenu ();
 	}
 
 	static List<string> Niveles (int desde, int hasta)
@@ -45,7 +37,7 @@ public class LoadGameMenuTests
 	[Fact]
 	public void WithoutASaveANewGameOpensOnlyLevel1 ()
 	{
-		LoadGameMenu menu = AbrirMenu ();
+		LoadGameMenu menu = Escena.AbrirMenu ();
 		Assert.Equal (Vida.SaveGame, LoadGameMenu.Save);
 		Assert.Equal (new List<string> { "Nivel1", "Facil1", "Facil2" }, Escena.Mostrados (menu));
 	}
