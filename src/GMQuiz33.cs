@@ -21,7 +21,7 @@ public class GMQuiz33 : MonoBehaviour {
 			youwin.SetActive(true);
 			if (LoadGameMenu.Save<=33) {
 				LoadGameMenu.Save=33;
-				PlayerPrefs.SetInt("Save",Vida.SaveGame);
+				PlayerPrefs.SetInt("Save",LoadGameMenu.Save);
 
 			}
 			StartCoroutine(Esperafinal());

@@ -977,7 +977,6 @@ void Update ()
 	if (Save >= 149 && Menuescena == 2) 
 	{
 		Nivel150.SetActive (true);
-		adelante3.SetActive (true);
 	}
 	if (Save >= 150 && Menuescena == 2) 
 	{
@@ -2445,6 +2444,7 @@ public void adelante4()
 {
 		adelante4menu.SetActive (false);
 		atras4menu.SetActive (true);
+		atras3.SetActive (false);
 		Menuescena = 4;
 		nerfea1.SetActive (false);
 		nerfea2.SetActive (false);
@@ -2633,7 +2633,7 @@ public void atras2menu ()
 		intermedio2.SetActive (true);
 		atras2.SetActive (false);
 		atras1.SetActive (true);
-		adelante1.SetActive (true);
+		adelante1.SetActive (false);
 		adelante2.SetActive (false);
 		Menuescena = 1;
 		Nivel51.SetActive (true);
@@ -2812,6 +2812,7 @@ public void atras4 ()
 {
 		adelante4menu.SetActive (true);
 		atras4menu.SetActive (false);
+		atras3.SetActive (true);
 		Menuescena = 3;
 		nerfea1.SetActive (true);
 		nerfea2.SetActive (true);

@@ -55,6 +55,13 @@ public class GMQuizTests
 	}
 
 	[Fact]
+	public void Level33SavesItsProgress ()
+	{
+		Escena.Montar<GMQuiz33> ().BotonBueno ();
+		Assert.Equal (33, PlayerPrefs.GetInt ("Save", -1));
+	}
+
+	[Fact]
 	public void TheLastLevelOfItsGroupGoesBackToScene1 ()
 	{
 		Escena.Montar<GMQuiz150> ().BotonBueno ();

@@ -59,6 +59,26 @@ public class LoadGameMenuTests
 		Assert.Equal (esperados, Escena.Mostrados (menu));
 	}
 
+	[Fact]
+	public void PagingToPage4AndBackSwapsPage3sBackButton ()
+	{
+		LoadGameMenu menu = AbrirMenu (200);
+		menu.adelante1Menu ();
+		menu.adelante2Menu ();
+		menu.adelnte3Menu ();
+		menu.adelante4 ();
+		menu.SendMessage ("Update");
+		List<string> esperados = Niveles (201, 201);
+		esperados.AddRange (new[] { "extra1", "extra2", "atras4menu" });
+		Assert.Equal (esperados, Escena.Mostrados (menu));
+
+		menu.atras4 ();
+		menu.SendMessage ("Update");
+		esperados = Niveles (151, 200);
+		esperados.AddRange (new[] { "nerfea1", "nerfea2", "atras3", "adelante4menu" });
+		Assert.Equal (esperados, Escena.Mostrados (menu));
+	}
+
 	[Theory]
 	[InlineData ("adelante1", 0, 50)]
 	[InlineData ("adelante2", 1, 100)]
