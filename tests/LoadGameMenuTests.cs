@@ -18,20 +18,20 @@ public class LoadGameMenuTests
 		return Escena.AbrirMenu ();
 	}
 
-	static List<string> Niveles (int desde, int hasta)
+	// The level buttons from desde to hasta, then the other objects shown, in field order.
+	static List<string> Niveles (int desde, int hasta, params string[] otros)
 	{
 		List<string> nombres = new List<string> ();
 		for (int n = desde; n <= hasta; n++)
 			nombres.Add ("Nivel" + n);
+		nombres.AddRange (otros);
 		return nombres;
 	}
 
 	[Fact]
 	public void OpeningShowsTheLevelsUnlockedBySave ()
 	{
-		List<string> esperados = Niveles (1, 4);
-		esperados.AddRange (new[] { "Facil1", "Facil2" });
-		Assert.Equal (esperados, Escena.Mostrados (AbrirMenu (3)));
+		Assert.Equal (Niveles (1, 4, "Facil1", "Facil2"), Escena.Mostrados (AbrirMenu (3)));
 	}
 
 	[Fact]
@@ -39,7 +39,7 @@ public class LoadGameMenuTests
 	{
 		LoadGameMenu menu = Escena.AbrirMenu ();
 		Assert.Equal (Vida.SaveGame, LoadGameMenu.Save);
-		Assert.Equal (new List<string> { "Nivel1", "Facil1", "Facil2" }, Escena.Mostrados (menu));
+		Assert.Equal (Niveles (1, 1, "Facil1", "Facil2"), Escena.Mostrados (menu));
 	}
 
 	[Fact]
@@ -48,15 +48,11 @@ public class LoadGameMenuTests
 		LoadGameMenu menu = AbrirMenu (60);
 		menu.adelante1Menu ();
 		menu.SendMessage ("Update");
-		List<string> esperados = Niveles (51, 61);
-		esperados.AddRange (new[] { "intermedio", "intermedio2", "atras1" });
-		Assert.Equal (esperados, Escena.Mostrados (menu));
+		Assert.Equal (Niveles (51, 61, "intermedio", "intermedio2", "atras1"), Escena.Mostrados (menu));
 
 		menu.Atras1Menu ();
 		menu.SendMessage ("Update");
-		esperados = Niveles (1, 50);
-		esperados.AddRange (new[] { "Facil1", "Facil2", "adelante1" });
-		Assert.Equal (esperados, Escena.Mostrados (menu));
+		Assert.Equal (Niveles (1, 50, "Facil1", "Facil2", "adelante1"), Escena.Mostrados (menu));
 	}
 
 	[Fact]
@@ -68,15 +64,11 @@ public class LoadGameMenuTests
 		menu.adelnte3Menu ();
 		menu.adelante4 ();
 		menu.SendMessage ("Update");
-		List<string> esperados = Niveles (201, 201);
-		esperados.AddRange (new[] { "extra1", "extra2", "atras4menu" });
-		Assert.Equal (esperados, Escena.Mostrados (menu));
+		Assert.Equal (Niveles (201, 201, "extra1", "extra2", "atras4menu"), Escena.Mostrados (menu));
 
 		menu.atras4 ();
 		menu.SendMessage ("Update");
-		esperados = Niveles (151, 200);
-		esperados.AddRange (new[] { "nerfea1", "nerfea2", "atras3", "adelante4menu" });
-		Assert.Equal (esperados, Escena.Mostrados (menu));
+		Assert.Equal (Niveles (151, 200, "nerfea1", "nerfea2", "atras3", "adelante4menu"), Escena.Mostrados (menu));
 	}
 
 	[Theory]
